@@ -1,0 +1,45 @@
+namespace Lab2
+{
+    class Neuron
+    {
+        double[] c;
+        int[] d, f;
+        /// <summary>
+        /// Point i belongs to class learnClass[i]: the first five are class 0, the last five class
+        /// 1. Every loop assumes ten entries.
+        /// </summary>
+        public int[] learnClass = new int[10]{0,0,0,0,0,1,1,1,1,1 }; 
+        public Neuron()
+        {
+            x = new int[10];
+            y = new int[10];
+            weight = new double[3];
+        }
+        public double[] weight
+        {
+            get { return c; }
+            set { c = value; }
+        }
+        public int[] x
+        {
+            get { return d; }
+            set { d = value; }
+        }
+        public int[] y
+        {
+            get { return f; }
+            set { f = value; }
+        }
+        /// <summary>
+        /// weight[2] is a bias. A positive sum returns 1, a negative sum 0, and exactly zero
+        /// returns -1, which never matches a class.
+        /// </summary>
+        public int classify(double x1, double x2)
+        {
+            if (weight[0] * x1 + weight[1] * x2 + weight[2] > 0) return 1;
+            else if (weight[0] * x1 + weight[1] * x2 + weight[2] < 0) return 0;
+            else return -1;
+        }    
+    }
+    
+}
