@@ -1,0 +1,43 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Lab2.Tests
+{
+    public class Form1Tests
+    {
+        static object Field(object o, string name)
+        {
+            return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        [Fact]
+        public void TimerTickMovesWeightsOnlyForMisclassifiedPoints()
+        {
+            using (Form1 form = new Form1())
+            {
+                ((Timer)Field(form, "timer1")).Stop();
+                Neuron n = (Neuron)Field(form, "n");
+                MethodInfo tick = typeof(Form1).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
+                // class 0 points at the left edge, class 1 points at the right edge
+                for (int i = 0; i < 10; i++)
+                {
+                    n.x[i] = n.learnClass[i] == 0 ? 0 : 850;
+                    n.y[i] = 0;
+                }
+
+                n.weight = new double[] { 1, 0, -0.5 };
+                tick.Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new double[] { 1, 0, -0.5 }, n.weight);
+
+                // every class 1 point is now wrong: each of its 3 updates adds (1 - 0) * 850/850 * 0.1
+                n.weight = new double[] { 0, 0, -10 };
+                tick.Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(0.5, n.weight[0], 9);
+                Assert.Equal(0.5, n.weight[1], 9);
+                Assert.Equal(-9.5, n.weight[2], 9);
+            }
+        }
+    }
+}
