@@ -5,14 +5,24 @@ namespace Lab2
         double[] c;
         int[] d, f;
         /// <summary>
-        /// Point i belongs to class learnClass[i]: the first five are class 0, the last five class
-        /// 1. Every loop assumes ten entries.
+        /// Point i belongs to class learnClass[i]. By default the first five are class 0, the last
+        /// five class 1, and Form1's loops assume these ten entries.
         /// </summary>
         public int[] learnClass = new int[10]{0,0,0,0,0,1,1,1,1,1 }; 
         public Neuron()
         {
             x = new int[10];
             y = new int[10];
+            weight = new double[3];
+        }
+        /// <summary>
+        /// A neuron for learnClass.Length points, point i in class learnClass[i].
+        /// </summary>
+        public Neuron(int[] learnClass)
+        {
+            this.learnClass = learnClass;
+            x = new int[learnClass.Length];
+            y = new int[learnClass.Length];
             weight = new double[3];
         }
         public double[] weight
