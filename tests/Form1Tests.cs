@@ -3,6 +3,9 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+// libgdiplus under Mono is not safe for forms drawn on two threads at once
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Lab2.Tests
 {
     public class Form1Tests
