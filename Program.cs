@@ -8,7 +8,6 @@ namespace Lab2
         [STAThread]
         static void Main()
         {
-            // Form1 shows itself; closing classifierForm ends the program.
             new Form1();
             Application.Run(new classifierForm());
         }
