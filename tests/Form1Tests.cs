@@ -23,22 +23,22 @@ namespace Lab2.Tests
                 ((Timer)Field(form, "timer1")).Stop();
                 Neuron n = (Neuron)Field(form, "n");
                 MethodInfo tick = typeof(Form1).GetMethod("timer1_Tick", BindingFlags.NonPublic | BindingFlags.Instance);
-                // class 0 points at the left edge, class 1 points at the right edge
+                // class 0 points at the top-left corner, class 1 points at x 1 and y 0.5 of the client area
                 for (int i = 0; i < 10; i++)
                 {
                     n.x[i] = n.learnClass[i] == 0 ? 0 : 850;
-                    n.y[i] = 0;
+                    n.y[i] = n.learnClass[i] == 0 ? 0 : 267;
                 }
 
                 n.weight = new double[] { 1, 0, -0.5 };
                 tick.Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.Equal(new double[] { 1, 0, -0.5 }, n.weight);
 
-                // every class 1 point is now wrong: each of its 3 updates adds (1 - 0) * 850/850 * 0.1
+                // every class 1 point is now wrong: each adds (1 - 0) * 0.1 times its input 1, 0.5 and 1 (bias)
                 n.weight = new double[] { 0, 0, -10 };
                 tick.Invoke(form, new object[] { null, EventArgs.Empty });
                 Assert.Equal(0.5, n.weight[0], 9);
-                Assert.Equal(0.5, n.weight[1], 9);
+                Assert.Equal(0.25, n.weight[1], 9);
                 Assert.Equal(-9.5, n.weight[2], 9);
             }
         }

@@ -48,7 +48,7 @@ namespace Lab2
                 }
             }
             // The line runs corner to corner, from top-left to bottom-right.
-            e.Graphics.DrawLine(new Pen(Color.Blue), new Point(0, 0), new Point(850, 534));
+            e.Graphics.DrawLine(Pens.Blue, new Point(0, 0), new Point(850, 534));
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -57,9 +57,9 @@ namespace Lab2
                 for (int j = 0; j < n.weight.Length; j++)
                 {
                     // The error is learnClass minus the output, so a correct point adds nothing. A
-                    // -1 output can make the error 2. The step is scaled by 0.1 and by the x input
-                    // in 0..1.
-                    n.weight[j] += (n.learnClass[i] - n.classify(n.x[i] / 850.0, n.y[i] / 534.0)) * (n.x[i] / 850.0) * 0.1;
+                    // -1 output can make the error 2. The step is scaled by 0.1 and by the weight's
+                    // input: x or y in 0..1, or 1 for the bias weight[2].
+                    n.weight[j] += (n.learnClass[i] - n.classify(n.x[i] / 850.0, n.y[i] / 534.0)) * (j == 0 ? n.x[i] / 850.0 : j == 1 ? n.y[i] / 534.0 : 1) * 0.1;
                 }
 
               }
