@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,6 +78,21 @@ namespace Lab2.Tests
             Neuron neuron = Field<Neuron>("myNeuron");
             Call("initializeNeuron", neuron);
             Assert.Equal(-1, Call("teachNeuron", neuron, 0.5));
+        }
+
+        [Fact]
+        public void TeachAnswersMinusTwoWhenThePointsCannotBeSeparated()
+        {
+            // point 11 (class 1) typed on top of point 1 (class 0)
+            Field<TextBox>("X11_box").Text = Field<TextBox>("X1_box").Text;
+            Field<TextBox>("Y11_box").Text = Field<TextBox>("Y1_box").Text;
+            Neuron neuron = Field<Neuron>("myNeuron");
+            Call("initializeNeuron", neuron);
+            neuron.weight = new double[] { 1, 1, -10.3 };
+
+            Task<object> teach = Task.Run(() => Call("teachNeuron", neuron, 0.5));
+            Assert.True(teach.Wait(TimeSpan.FromSeconds(30)), "training did not end");
+            Assert.Equal(-2, teach.Result);
         }
 
         [Fact]
