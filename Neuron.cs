@@ -2,8 +2,8 @@ namespace Lab2
 {
     class Neuron
     {
-        double[] c;
-        int[] d, f;
+        double[] weights;
+        int[] pointsX, pointsY;
         /// <summary>
         /// Point i belongs to class learnClass[i]. By default the first five are class 0, the last
         /// five class 1, and Form1's loops assume these ten entries.
@@ -27,18 +27,18 @@ namespace Lab2
         }
         public double[] weight
         {
-            get { return c; }
-            set { c = value; }
+            get { return weights; }
+            set { weights = value; }
         }
         public int[] x
         {
-            get { return d; }
-            set { d = value; }
+            get { return pointsX; }
+            set { pointsX = value; }
         }
         public int[] y
         {
-            get { return f; }
-            set { f = value; }
+            get { return pointsY; }
+            set { pointsY = value; }
         }
         /// <summary>
         /// weight[2] is a bias. A positive sum returns 1, a negative sum 0, and exactly zero
