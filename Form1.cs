@@ -13,7 +13,7 @@ namespace Lab2
             InitializeComponent();
             n = new Neuron();
             r = new Random();
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < n.x.Length; i++)
             {
                 // Points fall inside the 850x534 client area set in the designer.
                 n.x[i] = r.Next(850);
@@ -34,7 +34,7 @@ namespace Lab2
         }
         private void Form1_Paint(object sender, PaintEventArgs e)
         {
-            for (int i = 0; i < 10; i++)
+            for (int i = 0; i < n.x.Length; i++)
             {
                 // Pixel coordinates are divided by the client size 850x534 so classify gets inputs
                 // in 0..1, as in training.
@@ -52,7 +52,7 @@ namespace Lab2
         }
         private void timer1_Tick(object sender, EventArgs e)
         {
-            for (int i = 0; i<10; i++)
+            for (int i = 0; i<n.x.Length; i++)
             {
                 for (int j = 0; j < n.weight.Length; j++)
                 {

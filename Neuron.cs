@@ -6,13 +6,13 @@ namespace Lab2
         int[] pointsX, pointsY;
         /// <summary>
         /// Point i belongs to class learnClass[i]. By default the first five are class 0, the last
-        /// five class 1, and Form1's loops assume these ten entries.
+        /// five class 1.
         /// </summary>
         public int[] learnClass = new int[10]{0,0,0,0,0,1,1,1,1,1 }; 
         public Neuron()
         {
-            x = new int[10];
-            y = new int[10];
+            x = new int[learnClass.Length];
+            y = new int[learnClass.Length];
             weight = new double[3];
         }
         /// <summary>
